@@ -1,0 +1,91 @@
+using System;
+using System.Resources;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using WMPLib;
+
+namespace ALMEVEL
+{
+    class play
+    {
+        private string[] _list;
+        private int _listFlag;
+
+        private WindowsMediaPlayer _player;
+        private _WMPOCXEvents_PlayStateChangeEventHandler _playStateEvent;
+
+        private Form1 _form;
+
+        private bool _stopped;
+        public bool IsStopped
+        {
+            get { return _stopped; }
+        }
+
+        /// <summary>
+        /// 再生メインメソッド
+        /// </summary>
+        /// <param name="newState"></param>
+        private async void _playMain(int newState)
+        {
+            // 再生中かつ再生終了状態の場合
+            if (newState == 8 && !_stopped)
+            {
+                // 再生番号インクリメント
+                _listFlag++;
+
+                // 再生番号が再生リスト数以上なら再生終了
+                if (_listFlag > _list.Length - 1)
+                {
+                    Stop();
+                    return;
+                }
+
+                // 無音処理
+                if (_list[_listFlag].Contains("無音"))
+                {
+                    await Task.Delay(int.Parse(_list[_listFlag].Split(',')[1]));
+                    _playMain(8);
+                    return;
+                }
+
+                // プレイヤーインスタンス生成
+                _player = (WindowsMediaPlayer)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("6BF52A52-394A-11D3-B153-00C04F79FAA6")));
+                new ComAwareEventInfo(typeof(_WMPOCXEvents_Event), "PlayStateChange").AddEventHandler(_player, _playStateEvent);
+
+                // 再生
+                _player.URL = _list[_listFlag];
+            }
+        }
+
+        /// <summary>
+        /// 強制再生終了メソッド
+        /// </summary>
+        public void Stop()
+        {
+            _stopped = true;
+            _list = null;
+            _listFlag = -1;
+            _player = null;
+
+            _form.PlayEndedByPlayClass();
+        }
+
+        /// <summary>
+        /// 再生開始メソッド
+        /// </summary>
+        /// <param name="listTemp"></param>
+        public void playsound(string[] listTemp)
+        {
+            _list = listTemp;
+            _stopped = false;
+            _listFlag = -1;
+
+            _form.PlayStartedByPlayClass();
+            _playMain(8);
+        }
+    }
+}
