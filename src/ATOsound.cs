@@ -17,7 +17,6 @@ namespace WMPLib
 
     [ComEventInterface(typeof(_WMPOCXEvents), typeof(_WMPOCXEvents))]
     [TypeIdentifier("6bf52a50-394a-11d3-b153-00c04f79faa6", "WMPLib._WMPOCXEvents_Event")]
-    [ComImport]
     public interface _WMPOCXEvents_Event
     {
         event _WMPOCXEvents_PlayStateChangeEventHandler PlayStateChange;

@@ -19,6 +19,16 @@ namespace ALMEVEL
 
         private Form1 _form;
 
+        /// <summary>
+        /// 再生を知らせるフォームを受け取る
+        /// </summary>
+        /// <param name="form"></param>
+        public play(Form1 form)
+        {
+            _form = form;
+            _playStateEvent = new _WMPOCXEvents_PlayStateChangeEventHandler(_playMain);
+        }
+
         private bool _stopped;
         public bool IsStopped
         {
@@ -53,8 +63,8 @@ namespace ALMEVEL
                 }
 
                 // プレイヤーインスタンス生成
-                _player = (WindowsMediaPlayer)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("6BF52A52-394A-11D3-B153-00C04F79FAA6")));
-                new ComAwareEventInfo(typeof(_WMPOCXEvents_Event), "PlayStateChange").AddEventHandler(_player, _playStateEvent);
+                _player = new WindowsMediaPlayer();
+                _player.PlayStateChange += _playStateEvent;
 
                 // 再生
                 _player.URL = _list[_listFlag];

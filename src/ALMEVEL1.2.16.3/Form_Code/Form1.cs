@@ -50,7 +50,7 @@ namespace ALMEVEL
                 string updateText = ";;";
                 await System.Threading.Tasks.Task.Run(() =>
                 {
-                    System.Net.HttpWebRequest myReq = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("https://updates.example/latestversion.txt");
+                    System.Net.HttpWebRequest myReq = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["UpdateUrl"]);
                     System.Net.HttpWebResponse myRes = (System.Net.HttpWebResponse)myReq.GetResponse();
 
                     System.IO.Stream myStream = myRes.GetResponseStream();

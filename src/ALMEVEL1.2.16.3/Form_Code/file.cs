@@ -35,7 +35,7 @@ namespace ALMEVEL
         {
             //セーブファイルダイアログクラスのインスタンスを作成
             SaveFileDialog dialog = new SaveFileDialog();
-            dialog.Filter = "ATOSくん独自形式ファイル(*.atos)|*.atos";
+            dialog.Filter = _filter;
             dialog.Title = "保存するファイル名を入力してください";
             dialog.RestoreDirectory = true;
 
