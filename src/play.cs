@@ -55,10 +55,15 @@ namespace ALMEVEL
                 }
 
                 // 無音処理
-                if (_list[_listFlag].Contains("無音"))
+                if (_list[_listFlag].StartsWith("無音,"))
                 {
+                    string[] list = _list;
                     await Task.Delay(int.Parse(_list[_listFlag].Split(',')[1]));
-                    _playMain(8);
+                    // 待つ間に停止や再生し直しがあれば、前の再生の続きはしない
+                    if (_list == list)
+                    {
+                        _playMain(8);
+                    }
                     return;
                 }
 
@@ -79,6 +84,12 @@ namespace ALMEVEL
             _stopped = true;
             _list = null;
             _listFlag = -1;
+            // 鳴っている音声を止め、その再生終了で番号が進まないようにする
+            if (_player != null)
+            {
+                _player.PlayStateChange -= _playStateEvent;
+                _player.close();
+            }
             _player = null;
 
             _form.PlayEndedByPlayClass();

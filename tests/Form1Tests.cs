@@ -124,7 +124,7 @@ namespace ALMEVEL.Tests
 
                 Assert.True(画面.待つ(() => 項目(form, "再生ToolStripMenuItem1").Enabled, 10000));
                 Assert.False(項目(form, "停止ToolStripMenuItem").Enabled);
-            }, "a.wav", "無音,200", "b.wav");
+            }, "a.wav", "無音,200", "無音\\b.wav");
 
             Assert.Matches("a\\.wav[^b]*b\\.wav", output);
         }
@@ -144,6 +144,25 @@ namespace ALMEVEL.Tests
 
             Assert.Contains("a.wav", output);
             Assert.DoesNotContain("b.wav", output);
+        }
+
+        [Theory]
+        [InlineData(300)]
+        [InlineData(1300)]
+        public void 停止してすぐ再生し直すと前の再生は順番を進めない(int 停止まで)
+        {
+            string output = 再生の出力(form =>
+            {
+                項目(form, "再生ToolStripMenuItem1").PerformClick();
+                画面.待つ(() => false, 停止まで);
+
+                項目(form, "停止ToolStripMenuItem").PerformClick();
+                項目(form, "再生ToolStripMenuItem1").PerformClick();
+                画面.待つ(() => false, 1800);
+                項目(form, "停止ToolStripMenuItem").PerformClick();
+            }, "a.wav", "無音,1500", "b.wav");
+
+            Assert.Equal(new[] { "再生: a.wav", "再生: a.wav" }, output.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
         }
 
         /// <summary>

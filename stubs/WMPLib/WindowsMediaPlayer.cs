@@ -1,18 +1,19 @@
 // Windows Media Player(COM サーバー)の代役です。音は鳴らしません。
-// play.cs が使う URL と PlayStateChange だけを持ち、再生するファイル名を標準出力に書きます。
+// play.cs が使う URL、PlayStateChange と close だけを持ち、再生するファイル名を標準出力に書きます。
 using System;
 using System.Threading.Tasks;
 
 namespace WMPLib
 {
     /// <summary>
-    /// Windows Media Player の代役。URL を設定すると再生中(3)を知らせ、約1秒後に再生終了(8)を知らせる
+    /// Windows Media Player の代役。URL を設定すると再生中(3)を知らせ、約1秒後に再生終了(8)を知らせる(close で止めたときは知らせない)
     /// </summary>
     public class WindowsMediaPlayer : _WMPOCXEvents_Event
     {
         public event _WMPOCXEvents_PlayStateChangeEventHandler PlayStateChange;
 
         private string _url;
+        private bool _closed;
         public string URL
         {
             get { return _url; }
@@ -31,7 +32,18 @@ namespace WMPLib
             Console.WriteLine("再生: " + _url);
             PlayStateChange?.Invoke(3);
             await Task.Delay(1000);
-            PlayStateChange?.Invoke(8);
+            if (!_closed)
+            {
+                PlayStateChange?.Invoke(8);
+            }
+        }
+
+        /// <summary>
+        /// 再生を止めてプレイヤーを閉じる
+        /// </summary>
+        public void close()
+        {
+            _closed = true;
         }
     }
 }
