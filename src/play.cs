@@ -1,10 +1,5 @@
 using System;
-using System.Resources;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
-using System.Security;
 using System.Threading.Tasks;
-using System.Windows.Forms;
 using WMPLib;
 
 namespace ALMEVEL
