@@ -7,7 +7,7 @@ namespace ALMEVEL
     class play
     {
         private string[] _list;
-        private int _listFlag;
+        private int _listIndex;
 
         private WindowsMediaPlayer _player;
         private _WMPOCXEvents_PlayStateChangeEventHandler _playStateEvent;
@@ -40,20 +40,20 @@ namespace ALMEVEL
             if (newState == 8 && !_stopped)
             {
                 // 再生番号インクリメント
-                _listFlag++;
+                _listIndex++;
 
                 // 再生番号が再生リスト数以上なら再生終了
-                if (_listFlag > _list.Length - 1)
+                if (_listIndex > _list.Length - 1)
                 {
                     Stop();
                     return;
                 }
 
                 // 無音処理
-                if (_list[_listFlag].StartsWith("無音,"))
+                if (_list[_listIndex].StartsWith("無音,"))
                 {
                     string[] list = _list;
-                    await Task.Delay(int.Parse(_list[_listFlag].Split(',')[1]));
+                    await Task.Delay(int.Parse(_list[_listIndex].Split(',')[1]));
                     // 待つ間に停止や再生し直しがあれば、前の再生の続きはしない
                     if (_list == list)
                     {
@@ -67,7 +67,7 @@ namespace ALMEVEL
                 _player.PlayStateChange += _playStateEvent;
 
                 // 再生
-                _player.URL = _list[_listFlag];
+                _player.URL = _list[_listIndex];
             }
         }
 
@@ -78,7 +78,7 @@ namespace ALMEVEL
         {
             _stopped = true;
             _list = null;
-            _listFlag = -1;
+            _listIndex = -1;
             // 鳴っている音声を止め、その再生終了で番号が進まないようにする
             if (_player != null)
             {
@@ -98,7 +98,7 @@ namespace ALMEVEL
         {
             _list = listTemp;
             _stopped = false;
-            _listFlag = -1;
+            _listIndex = -1;
 
             _form.PlayStartedByPlayClass();
             _playMain(8);
