@@ -78,7 +78,7 @@ namespace ALMEVEL
                 Uri uri;
                 if (Uri.TryCreate(this.updateTextAllay[2], UriKind.Absolute, out uri) && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
                 {
-                    System.Diagnostics.Process process = System.Diagnostics.Process.Start(uri.AbsoluteUri);
+                    System.Diagnostics.Process.Start(uri.AbsoluteUri);
                 }
             }
         }
