@@ -203,7 +203,7 @@ namespace ALMEVEL
 
         private void バージョン情報ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MessageBox.Show("ソフト名: ALMEVEL\r\nバージョン:1.2.16.3\r\n作者: yamada taro\r\n\r\nこのソフトはフリーソフトです。ライセンスに関しては、利用規約をお読み下さい。");
+            MessageBox.Show("ソフト名: ALMEVEL\r\nバージョン:" + this.Version + "\r\n作者: yamada taro\r\n\r\nこのソフトはフリーソフトです。ライセンスに関しては、利用規約をお読み下さい。");
         }
     }
 }
